@@ -3,6 +3,9 @@ using UnityEngine;
 public class Gunturn : MonoBehaviour {
 	
 	
+	void FixedUpdate(){
+		Turning();
+	}
 	void Turning(){
 		Ray Gun = Camera.main.ScreenPointToRay(Input.mousePosition);
 		RaycastHit Hit;
